@@ -1,0 +1,45 @@
+using System.Runtime.Serialization;
+
+namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
+{
+    /// <summary>
+    /// Search request. All three members are DataMembers. CheckMark is nullable, so it can be left
+    /// out.
+    /// </summary>
+    [DataContract]
+    public class AccountSearch
+    {
+        [DataMember]
+        public string UserId
+        {
+            get;
+            set;
+        }
+
+        [DataMember]
+        public string SearchString
+        {
+            get;
+            set;
+        }
+
+        [DataMember]
+        public int? CheckMark
+        {
+            get;
+            set;
+        }
+
+    }
+
+    /// <summary>
+    /// Marked DataContract, but its two properties have no DataMember attribute.
+    /// </summary>
+    [DataContract]
+    public class SearchData
+    {
+        public string Id { get; set; }
+
+        public string SearchKey { get; set; }
+    }
+}
