@@ -47,6 +47,25 @@ namespace TALBEREN.Application.ToolEntity
     }
 
     /// <summary>
+    /// 状态码
+    /// </summary>
+    public enum EnumCode
+    {
+        /// <summary>
+        /// 成功
+        /// </summary>
+        Success,
+        /// <summary>
+        /// 系统异常
+        /// </summary>
+        SysError,
+        /// <summary>
+        /// 校验失败
+        /// </summary>
+        CheckError
+    }
+
+    /// <summary>
     /// 用户请求类型枚举
     /// </summary>
     public enum CustomerQueryEnum 

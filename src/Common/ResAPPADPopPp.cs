@@ -33,6 +33,9 @@ namespace TALBEREN.Application.ToolEntity.Common
         /// </summary>
         public int CloseMark { get; set; }
     }
+    public class CoordinateJson : WisdomStoreWcfService.PositionBean
+    {
+    }
     public class ParmJson
     {
         public string ParmKey { get; set; }

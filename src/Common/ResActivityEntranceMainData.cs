@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using TALBEREN.Application.ToolEntity.WisdomStoreWcfService;
 
 namespace TALBEREN.Application.ToolEntity.Common
 {
