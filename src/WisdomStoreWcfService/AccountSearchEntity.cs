@@ -33,13 +33,15 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
     }
 
     /// <summary>
-    /// Marked DataContract, but its two properties have no DataMember attribute.
+    /// Search data. Both members are DataMembers.
     /// </summary>
     [DataContract]
     public class SearchData
     {
+        [DataMember]
         public string Id { get; set; }
 
+        [DataMember]
         public string SearchKey { get; set; }
     }
 }

@@ -63,6 +63,7 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         /// <summary>
         /// 代表转化订单时间（0：未设置 1：当日 2：两日 3：三天 4：四天 5：五天）
         /// </summary>
+        [DataMember]
         public int ConversionOrderTime { get; set; }
     }
 }

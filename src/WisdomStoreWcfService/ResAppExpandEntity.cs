@@ -29,6 +29,6 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         /// <summary>
         /// App密钥
         /// </summary>
-        public int? AppSecret { get; set; }
+        public string AppSecret { get; set; }
     }
 }

@@ -1,8 +1,7 @@
 namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
 {
     /// <summary>
-    /// Dashboard totals. Today's amount is an int while the cumulative one is a decimal, so today's
-    /// figure holds no fractional part.
+    /// Dashboard totals.
     /// </summary>
     public class ResOrderStatisticalModel
     {
@@ -13,7 +12,7 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         /// <summary>
         /// 实时销售额
         /// </summary>
-        public int ToDayOrderAmount { get; set; }
+        public decimal ToDayOrderAmount { get; set; }
         /// <summary>
         /// 累计订单额
         /// </summary>

@@ -57,6 +57,7 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         [DataMember]
         public List<string> Barcodes { get; set; }
 
+        [DataMember]
         public ToolEntity.Common.Pagination Pagination { get; set; }
     }
 

@@ -178,15 +178,13 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         [DataMember]
         public string StyleMainId
         {
-            // This class is a DataContract, so only members marked DataMember are serialized.
-            // DataCategory, just below StyleMainId, has no DataMember, so it is never sent or
-            // received with this contract. It stays null on the far side.
             get;
             set;
         }
         /// <summary>
         /// 专题类别
         /// </summary>
+        [DataMember]
         public int? DataCategory { get; set; }
         /// <summary>
         /// 小类名称
@@ -790,6 +788,7 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         /// <summary>
         /// 专题名称
         /// </summary>
+        [DataMember]
         public string Keyword { get; set; }
     }
     #endregion

@@ -300,6 +300,7 @@ namespace TALBEREN.Application.ToolEntity.WisdomStoreWcfService
         /// <summary>
         /// 转化订单时间
         /// </summary>
+        [DataMember]
         public int ConversionOrderTime { get; set; }
     }
 

@@ -139,6 +139,15 @@ public class ResEntityTests
     }
 
     [Fact]
+    public void ToStringWritesAnAlphanumericAppSecret()
+    {
+        var res = new ResEntity<ResAppExpandEntity>().Create();
+        res.Data.AppSecret = "a1B2c3";
+
+        Assert.Equal("a1B2c3", (string)JObject.Parse(res.ToString())["Data"]["AppSecret"]);
+    }
+
+    [Fact]
     public void ToStringWritesThePopUpAdCoordinates()
     {
         var res = new ResEntity<APPADPopPp>().Create();
