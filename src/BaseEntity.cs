@@ -42,8 +42,7 @@ namespace TALBEREN.Application.ToolEntity
         /// </summary>
         public ResEntity Create()
         {
-            ResEntity _resEntity = new ResEntity() { Msg = "" };
-            return _resEntity;
+            return new ResEntity() { Msg = "" };
         }
         /// <summary>
         /// Copies the code and message of a failed token check onto this response.
@@ -144,12 +143,11 @@ namespace TALBEREN.Application.ToolEntity
         public virtual new ResEntity<T> Create()
         {
             base.Create();
-            ResEntity<T> _resEntity = new ResEntity<T>()
+            return new ResEntity<T>()
             {
                 Msg = "",
                 Data = Activator.CreateInstance<T>()
             };
-            return _resEntity;
         }
         public override string ToString()
         {
@@ -186,11 +184,10 @@ namespace TALBEREN.Application.ToolEntity
         public virtual new ResValueEntity<T> Create()
         {
             base.Create();
-            ResValueEntity<T> _resEntity = new ResValueEntity<T>()
+            return new ResValueEntity<T>()
             {
                 Msg = ""
             };
-            return _resEntity;
         }
         public override string ToString()
         {
@@ -238,13 +235,12 @@ namespace TALBEREN.Application.ToolEntity
         public virtual new ResListEntity<T> Create()
         {
             base.Create();
-            ResListEntity<T> _resEntity = new ResListEntity<T>()
+            return new ResListEntity<T>()
             {
                 Msg = "",
                 Data = Activator.CreateInstance<T>(),
                 RecordCount = 0
             };
-            return _resEntity;
         }
         public override string ToString()
         {
@@ -268,8 +264,7 @@ namespace TALBEREN.Application.ToolEntity
         /// </summary>
         public OutEntity Create()
         {
-            OutEntity _resEntity = new OutEntity();
-            return _resEntity;
+            return new OutEntity();
         }
     }
     #endregion
